@@ -5,7 +5,7 @@ using System.Data;
 
 var proxy = new RemotingProxy("Data Source=:memory:");
 proxy.GetDataTable(File.ReadAllText("src/MES/schema.sql") + Console.In.ReadToEnd());
-var app = new NCReworkfineApp(proxy);
+var app = new NCReworkDefineApp(proxy);
 Print(app.GetAll(RemotingProxy.RecordStatus.All));
 foreach (var orderNo in args)
 {

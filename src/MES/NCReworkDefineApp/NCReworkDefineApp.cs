@@ -4,11 +4,11 @@ using System.Data;
 
 namespace Com.Garravik.MES.App
 {
-    public class NCReworkfineApp : BaseApp
+    public class NCReworkDefineApp : BaseApp
     {
         #region Constructor
 
-        public NCReworkfineApp(RemotingProxy remotingProxy) : base(remotingProxy)
+        public NCReworkDefineApp(RemotingProxy remotingProxy) : base(remotingProxy)
         {
             TABLE_NAME = "[g_nc_listDetail]";
             PK_NAME = "order_no";
