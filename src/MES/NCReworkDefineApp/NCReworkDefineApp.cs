@@ -23,8 +23,7 @@ namespace Com.Garravik.MES.App
         /// </summary>
         public override DataTable GetAll(RemotingProxy.RecordStatus status)
         {
-            string SQLStr = string.Empty;
-                SQLStr = @"select d.part_no part_no,sum(qty) qty,b.type_code type_code,a.lot_no lot_no,
+            string SQLStr = @"select d.part_no part_no,sum(qty) qty,b.type_code type_code,a.lot_no lot_no,
  a.create_ymd create_ymd,c.locate_desc locate_desc,a.order_no order_no
   from [g_nc_listDetail] a
 
